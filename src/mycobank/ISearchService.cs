@@ -23,4 +23,18 @@ namespace DiversityWorkbench.mycobank {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISearchService/SoapSearch", ReplyAction="http://tempuri.org/ISearchService/SoapSearchResponse")]
         BWebsiteQueryResult[] SoapSearch(SearchRequest p_Condition);
     }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/MycoBank")]
+    public partial class SearchRequest {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Filter;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/MycoBank")]
+    public partial class BWebsiteQueryResult {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id;
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name;
+    }
 }
