@@ -138,9 +138,10 @@ namespace NameServices
             return r;
         }
 
-        // Records of the taxa, a chunk of 50 from the 1-based offset.
-        Arr Records(IEnumerable<XElement> taxa, string type = "ns1:AphiaRecord") =>
-            new Arr(type, taxa.Skip(Math.Max(I("offset"), 1) - 1).Take(50).Select(x => Record(x)));
+        // A chunk of 50 from the 1-based offset.
+        IEnumerable<T> Page<T>(IEnumerable<T> items) => items.Skip(Math.Max(I("offset"), 1) - 1).Take(50);
+
+        Arr Records(IEnumerable<XElement> taxa, string type = "ns1:AphiaRecord") => new Arr(type, Page(taxa).Select(x => Record(x)));
 
         Arr Ranks(Func<XElement, bool> which) => new Arr("ns1:AphiaRank",
             data.Elements("rank").Where(which).Select(k => Attributes(k, ("AphiaID", I("AphiaID")), ("kingdom", Name(Taxon(I("AphiaID")))))));
@@ -217,8 +218,8 @@ namespace NameServices
                 case "getAphiaAttributeValuesByCategoryID":
                     return new Arr("ns1:AttributeValue", data.Elements("category").Where(c => (int)c.Attribute("CategoryID") == I("id")).Elements("value").Select(AttributeValue));
                 case "getAphiaIDsByAttributeKeyID":
-                    var ids = Taxa.Where(x => x.Elements("attribute").DescendantsAndSelf("attribute").Any(a => (int)a.Attribute("measurementTypeID") == I("id")));
-                    return new Arr("xsd:int", ids.Skip(Math.Max(I("offset"), 1) - 1).Take(50).Select(x => (object)ID(x)));
+                    return new Arr("xsd:int", Page(Taxa.Where(x => x.Elements("attribute").DescendantsAndSelf("attribute").Any(a => (int)a.Attribute("measurementTypeID") == I("id"))))
+                        .Select(x => (object)ID(x)));
                 case "getAphiaAttributesByAphiaID":
                     taxon = Taxon(I("id"));
                     return new Arr("ns1:Attribute", (B("include_inherited") ? taxon.AncestorsAndSelf("taxon") : new[] { taxon })
